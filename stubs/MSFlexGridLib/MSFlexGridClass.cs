@@ -82,8 +82,8 @@ namespace MSFlexGridLib {
 			}
 		}
 		public string Text {
-			get { return rows[row].Cells[col]; }
-			set { rows[row].Cells[col] = value; }
+			get { return get_TextMatrix(row, col); }
+			set { set_TextMatrix(row, col, value); }
 		}
 		public string get_TextMatrix(int row, int col) {
 			return rows[row].Cells[col];
@@ -92,10 +92,10 @@ namespace MSFlexGridLib {
 			rows[row].Cells[col] = textMatrix;
 		}
 		public string get_TextArray(int index) {
-			return rows[index / cols.Count].Cells[index % cols.Count];
+			return get_TextMatrix(index / cols.Count, index % cols.Count);
 		}
 		public void set_TextArray(int index, string textArray) {
-			rows[index / cols.Count].Cells[index % cols.Count] = textArray;
+			set_TextMatrix(index / cols.Count, index % cols.Count, textArray);
 		}
 		public void AddItem(string item, object index) {
 			GridRow added = NewRow();
