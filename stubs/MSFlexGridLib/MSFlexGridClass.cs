@@ -47,7 +47,10 @@ namespace MSFlexGridLib {
 		// Size, cells and current cell
 		public int Rows {
 			get { return rows.Count; }
-			set { Resize(rows, value, NewRow); }
+			set {
+				Resize(rows, value, NewRow);
+				KeepOnGrid();
+			}
 		}
 		public int Cols {
 			get { return cols.Count; }
@@ -55,6 +58,7 @@ namespace MSFlexGridLib {
 				Resize(cols, value, () => new GridCol());
 				foreach (GridRow gridRow in rows)
 					Resize(gridRow.Cells, value, () => "");
+				KeepOnGrid();
 			}
 		}
 		public int FixedRows { get; set; } = 1;
@@ -74,6 +78,17 @@ namespace MSFlexGridLib {
 		public int ColSel {
 			get { return colSel; }
 			set { Change(ref colSel, value, sink => sink.SelChange()); }
+		}
+		// When the grid shrinks, the current cell and the selection move to its last row and column (if it has one)
+		private void KeepOnGrid() {
+			if (rows.Count > 0 && row >= rows.Count)
+				Row = rows.Count - 1;
+			if (rows.Count > 0 && rowSel >= rows.Count)
+				RowSel = rows.Count - 1;
+			if (cols.Count > 0 && col >= cols.Count)
+				Col = cols.Count - 1;
+			if (cols.Count > 0 && colSel >= cols.Count)
+				ColSel = cols.Count - 1;
 		}
 		private void Change(ref int field, int value, Action<DMSFlexGridEvents> send) {
 			if (field != value) {
@@ -109,6 +124,7 @@ namespace MSFlexGridLib {
 		}
 		public void RemoveItem(int index) {
 			rows.RemoveAt(index);
+			KeepOnGrid();
 		}
 		public void Clear() {
 			foreach (GridRow gridRow in rows)

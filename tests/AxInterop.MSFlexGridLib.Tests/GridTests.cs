@@ -53,6 +53,15 @@ public class GridTests {
 		Assert.Equal("current", grid.get_TextMatrix(1, 1));
 		grid.Clear();
 		Assert.Equal(",,|,,|,,", Cells());
+		grid.Row = 2;
+		grid.Col = 2;
+		grid.RowSel = 2;
+		grid.ColSel = 2;
+		grid.RemoveItem(2);
+		grid.Cols = 2;
+		grid.Text = "moved";
+		Assert.Equal(",|,moved", Cells());
+		Assert.Equal("moved", grid.Clip);
 	}
 
 	[Fact]
