@@ -1211,8 +1211,7 @@ namespace AxMSFlexGridLib {
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_TextArray" , System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = (string) ocx.get_TextArray(index);
-			return ret;
+			return ocx.get_TextArray(index);
 		}
 		public virtual void set_TextArray(int index, string textArray) {
 			if (ocx == null) {
@@ -1225,9 +1224,8 @@ namespace AxMSFlexGridLib {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ColAlignment" , System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			#pragma warning disable 618
-			short ret = (short) ocx.get_ColAlignment(index);
+			return ocx.get_ColAlignment(index);
 			#pragma warning restore 618
-			return ret;
 		}
 		public virtual void set_ColAlignment(int index, short colAlignment) {
 			if (ocx == null) {
@@ -1242,9 +1240,8 @@ namespace AxMSFlexGridLib {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ColWidth" , System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			#pragma warning disable 618
-			int ret = (int) ocx.get_ColWidth(index);
+			return ocx.get_ColWidth(index);
 			#pragma warning restore 618
-			return ret;
 		}
 		public virtual void set_ColWidth(int index, int colWidth) {
 			if (ocx == null) {
@@ -1259,9 +1256,8 @@ namespace AxMSFlexGridLib {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_RowHeight" , System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			#pragma warning disable 618
-			int ret = (int) ocx.get_RowHeight(index);
+			return ocx.get_RowHeight(index);
 			#pragma warning restore 618
-			return ret;
 		}
 		public virtual void set_RowHeight(int index, int rowHeight) {
 			if (ocx == null) {
@@ -1275,8 +1271,7 @@ namespace AxMSFlexGridLib {
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_MergeRow" , System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool ret = (bool) ocx.get_MergeRow(index);
-			return ret;
+			return ocx.get_MergeRow(index);
 		}
 		public virtual void set_MergeRow(int index, bool mergeRow) {
 			if (ocx == null) {
@@ -1288,8 +1283,7 @@ namespace AxMSFlexGridLib {
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_MergeCol" , System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool ret = (bool) ocx.get_MergeCol(index);
-			return ret;
+			return ocx.get_MergeCol(index);
 		}
 		public virtual void set_MergeCol(int index, bool mergeCol) {
 			if (ocx == null) {
@@ -1314,9 +1308,8 @@ namespace AxMSFlexGridLib {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_RowData" , System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			#pragma warning disable 618
-			int ret = (int) ocx.get_RowData(index);
+			return ocx.get_RowData(index);
 			#pragma warning restore 618
-			return ret;
 		}
 		public virtual void set_RowData(int index, int rowData) {
 			if (ocx == null) {
@@ -1331,9 +1324,8 @@ namespace AxMSFlexGridLib {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ColData" , System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			#pragma warning disable 618
-			int ret = (int) ocx.get_ColData(index);
+			return ocx.get_ColData(index);
 			#pragma warning restore 618
-			return ret;
 		}
 		public virtual void set_ColData(int index, int colData) {
 			if (ocx == null) {
@@ -1347,8 +1339,7 @@ namespace AxMSFlexGridLib {
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_TextMatrix" , System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = (string) ocx.get_TextMatrix(row, col);
-			return ret;
+			return ocx.get_TextMatrix(row, col);
 		}
 		public virtual void set_TextMatrix(int row, int col, string textMatrix) {
 			if (ocx == null) {
@@ -1395,36 +1386,31 @@ namespace AxMSFlexGridLib {
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_RowIsVisible" , System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool ret = (bool) ocx.get_RowIsVisible(index);
-			return ret;
+			return ocx.get_RowIsVisible(index);
 		}
 		public virtual bool get_ColIsVisible(int index) {
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ColIsVisible" , System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool ret = (bool) ocx.get_ColIsVisible(index);
-			return ret;
+			return ocx.get_ColIsVisible(index);
 		}
 		public virtual int get_RowPos(int index) {
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_RowPos" , System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int ret = (int) ocx.get_RowPos(index);
-			return ret;
+			return ocx.get_RowPos(index);
 		}
 		public virtual int get_ColPos(int index) {
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ColPos" , System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int ret = (int) ocx.get_ColPos(index);
-			return ret;
+			return ocx.get_ColPos(index);
 		}
 		public virtual short get_FixedAlignment(int index) {
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_FixedAlignment" , System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short ret = (short) ocx.get_FixedAlignment(index);
-			return ret;
+			return ocx.get_FixedAlignment(index);
 		}
 		public virtual void set_FixedAlignment(int index, short fixedAlignment) {
 			if (ocx == null) {
