@@ -193,13 +193,13 @@ namespace MSFlexGridLib {
 		}
 
 		// Layout: values kept by row and by column, positions from them
-		public void set_RowPosition(int index, int param0) {
-			Move(rows, index, param0);
+		public void set_RowPosition(int index, int rowPosition) {
+			Move(rows, index, rowPosition);
 		}
-		public void set_ColPosition(int index, int param0) {
-			Move(cols, index, param0);
+		public void set_ColPosition(int index, int colPosition) {
+			Move(cols, index, colPosition);
 			foreach (GridRow gridRow in rows)
-				Move(gridRow.Cells, index, param0);
+				Move(gridRow.Cells, index, colPosition);
 		}
 		public int get_RowHeight(int index) { return rows[index].Height; }
 		public void set_RowHeight(int index, int rowHeight) { rows[index].Height = rowHeight; }

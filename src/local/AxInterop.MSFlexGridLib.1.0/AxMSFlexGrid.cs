@@ -1291,17 +1291,17 @@ namespace AxMSFlexGridLib {
 			}
 			ocx.set_MergeCol(index, mergeCol);
 		}
-		public virtual void set_RowPosition(int index, int param0) {
+		public virtual void set_RowPosition(int index, int rowPosition) {
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_RowPosition" , System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			ocx.set_RowPosition(index, param0);
+			ocx.set_RowPosition(index, rowPosition);
 		}
-		public virtual void set_ColPosition(int index, int param0) {
+		public virtual void set_ColPosition(int index, int colPosition) {
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_ColPosition" , System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			ocx.set_ColPosition(index, param0);
+			ocx.set_ColPosition(index, colPosition);
 		}
 		public virtual int get_RowData(int index) {
 			if (ocx == null) {
