@@ -6,20 +6,16 @@ using CheckBox = System.Windows.Forms.CheckBox;
 using System.ComponentModel;
 
 namespace AxMSFlexGridLib {
-	// Class declaration
 	[System.Windows.Forms.AxHost.ClsidAttribute("{6262d3a0-531b-11cf-91f6-c2863c385e30}")]
 	[DefaultPropertyAttribute("Text")]
 	[DesignTimeVisibleAttribute(true)]
 	public partial class AxMSFlexGrid : System.Windows.Forms.AxHost {
-		// Fields
 		private MSFlexGridLib.IMSFlexGrid ocx;
 		private AxMSFlexGridEventMulticaster eventMulticaster;
 		private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
-		// Constructor
 		public AxMSFlexGrid() : base("6262d3a0-531b-11cf-91f6-c2863c385e30") {
 			SetAboutBoxDelegate(new System.Windows.Forms.AxHost.AboutBoxDelegate(AboutBox));
 		}
-		// Properties
 		[DispId(4), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual int Rows {
 			get {
@@ -1200,7 +1196,6 @@ namespace AxMSFlexGridLib {
 			}
 		}
 
-		// Methods
 		public virtual void AboutBox() {
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AboutBox" , System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);

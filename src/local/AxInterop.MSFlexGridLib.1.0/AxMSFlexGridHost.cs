@@ -5,11 +5,8 @@ using MSFlexGridLib;
 using CheckBox = System.Windows.Forms.CheckBox;
 
 namespace AxMSFlexGridLib {
-	// Class declaration
 	public partial class AxMSFlexGrid {
-		// Wrapper methods
 		protected override void CreateSink() {
-			// Create the sink
 			try {
 				eventMulticaster = new AxMSFlexGridEventMulticaster(this);
 				cookie = new AxHost.ConnectionPointCookie(ocx, eventMulticaster, typeof(MSFlexGridLib.DMSFlexGridEvents));
@@ -18,17 +15,14 @@ namespace AxMSFlexGridLib {
 		}
 
 		protected override void DetachSink() {
-			// Detach the sink
 			try { cookie.Disconnect(); } 
 			catch (Exception) { }
 		}
 		
 		protected override void AttachInterfaces() {
-			// Attach interfaces
 			try { ocx = (MSFlexGridLib.IMSFlexGrid) GetOcx(); } 
 			catch (Exception) { }
 		}
-		// Event source
 		EventHandler clickEventHandler;
 		public event System.EventHandler ClickEvent {
 			add {
