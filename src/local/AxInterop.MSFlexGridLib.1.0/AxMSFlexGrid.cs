@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using System.Security.Permissions;
-using CheckBox = System.Windows.Forms.CheckBox;
 using System.ComponentModel;
 
 namespace AxMSFlexGridLib {

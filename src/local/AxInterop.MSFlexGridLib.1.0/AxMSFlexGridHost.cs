@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
-using System.Security.Permissions;
 using MSFlexGridLib;
-using CheckBox = System.Windows.Forms.CheckBox;
 
 namespace AxMSFlexGridLib {
 	public partial class AxMSFlexGrid {
